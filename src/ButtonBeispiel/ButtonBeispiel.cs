@@ -21,41 +21,41 @@ namespace ButtonBeispiel {
             this.InitializeComponent();
         }
         
-        private void button2_Click(object sender, System.Windows.RoutedEventArgs e) {
+        private void PBToolTip_Click(object sender, System.Windows.RoutedEventArgs e) {
             this.PBErgebnis.ToolTip = "Hallo Button";
         }
         
-        private void button1_Click(object sender, System.Windows.RoutedEventArgs e) {
+        private void PBFarbe_Click(object sender, System.Windows.RoutedEventArgs e) {
             this.PBErgebnis.Foreground = System.Windows.Media.Brushes.DarkRed;
             this.PBErgebnis.Background = System.Windows.Media.Brushes.SkyBlue;
         }
         
-        private void button3_Click(object sender, System.Windows.RoutedEventArgs e) {
+        private void PBSchrift_Click(object sender, System.Windows.RoutedEventArgs e) {
             this.PBErgebnis.FontFamily = new System.Windows.Media.FontFamily("Arial Black");
             this.PBErgebnis.FontSize = 12;
         }
         
-        private void button4_Click(object sender, System.Windows.RoutedEventArgs e) {
+        private void PBDeaktivieren_Click(object sender, System.Windows.RoutedEventArgs e) {
             this.PBErgebnis.IsEnabled = false;
         }
         
-        private void button5_Click(object sender, System.Windows.RoutedEventArgs e) {
+        private void PBAktivieren_Click(object sender, System.Windows.RoutedEventArgs e) {
             this.PBErgebnis.IsEnabled = true;
         }
         
-        private void button6_Click(object sender, System.Windows.RoutedEventArgs e) {
+        private void PBVerstecken_Click(object sender, System.Windows.RoutedEventArgs e) {
             this.PBErgebnis.Visibility = System.Windows.Visibility.Hidden;
         }
         
-        private void button7_Click(object sender, System.Windows.RoutedEventArgs e) {
+        private void PBAnzeigen_Click(object sender, System.Windows.RoutedEventArgs e) {
             this.PBErgebnis.Visibility = System.Windows.Visibility.Visible;
         }
         
-        private void button8_Click(object sender, System.Windows.RoutedEventArgs e) {
+        private void PBText_Click(object sender, System.Windows.RoutedEventArgs e) {
             this.PBErgebnis.Content = "Neuer Text";
         }
         
-        private void button9_Click(object sender, System.Windows.RoutedEventArgs e) {
+        private void PBGroesse_Click(object sender, System.Windows.RoutedEventArgs e) {
             this.PBErgebnis.Height = 30;
             this.PBErgebnis.Width = 120;
         }
