@@ -8,7 +8,6 @@ namespace ButtonBeispiel {
 
 namespace ButtonBeispiel {
     using System.Windows;
-    using System.Windows.Controls;
     using System.Windows.Media;
     
     
